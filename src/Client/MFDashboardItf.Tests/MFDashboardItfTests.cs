@@ -27,11 +27,8 @@ namespace CyviRel.Client.MFDashboardItf.Tests
 			Assert.Equal(new Guid(iid), contract.GUID);
 			Assert.Equal(ComInterfaceType.InterfaceIsIUnknown, contract.GetCustomAttribute<InterfaceTypeAttribute>().Value);
 			Assert.Equal(
-				methodsInSlotOrder,
-				contract.GetMethods().OrderBy(Marshal.GetComSlotForMethodInfo).Select(method => method.Name));
-			Assert.Equal(
-				Enumerable.Range(3, methodsInSlotOrder.Length),
-				contract.GetMethods().Select(Marshal.GetComSlotForMethodInfo).OrderBy(slot => slot));
+				methodsInSlotOrder.Select((name, index) => (3 + index, name)),
+				contract.GetMethods().Select(method => (Marshal.GetComSlotForMethodInfo(method), method.Name)).OrderBy(slot => slot));
 		}
 
 		/// <summary>
